@@ -25,8 +25,8 @@ public partial class Achievements : MonoBehaviour {
 			i++;
 		}
 		i = 0;
-		// Resets all 112 stars, indices 0 through 111.
-		while (i <= 111) {
+		// Resets all 120 stars of the 40 animal rows, indices 0 through 119.
+		while (i <= 119) {
 			star [i].sprite = starDark;
 			i++;
 		}

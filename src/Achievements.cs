@@ -1,3 +1,4 @@
+using System.Collections;
 using GooglePlayGames;
 using GooglePlayGames.BasicApi;
 using UnityEngine;
@@ -483,5 +484,91 @@ public partial class Achievements : MonoBehaviour
     public void AchievementsMethod3Stop()
     {
         StopCoroutine("AchievementsMethod3");
+    }
+
+    /// <summary>
+    /// The 13 goal rows in the order of the flags above: zoo value, trades, species, upgrades,
+    /// improvements, boosts, zoo age in minutes, animals born, animals sold, zoos sold, visitor
+    /// income, rare animals and fossils spent. Each row has the seven thresholds of its checks in
+    /// AchievementsMethod and the count checks, and the sprite of its first tier.
+    /// </summary>
+    public static double[][] goalThreshold =
+    {
+        new double[] { 1e6, 1e9, 1e12, 1e15, 1e18, 1e21, 1e24 },
+        new double[] { 3, 10, 25, 50, 75, 100, 200 },
+        new double[] { 5, 10, 15, 20, 25, 30, 35 },
+        new double[] { 100, 250, 1000, 2500, 5000, 10000, 25000 },
+        new double[] { 50, 200, 500, 1000, 2000, 5000, 10000 },
+        new double[] { 3, 10, 25, 50, 100, 250, 500 },
+        new double[] { 360, 1440, 4320, 10080, 20160, 43200, 129600 },
+        new double[] { 10000, 50000, 250000, 1000000, 2500000, 10000000, 100000000 },
+        new double[] { 1000, 50000, 250000, 1000000, 2000000, 5000000, 10000000 },
+        new double[] { 1, 2, 3, 5, 10, 20, 50 },
+        new double[] { 1000, 50000, 1e6, 1e8, 1e10, 1e12, 2e14 },
+        new double[] { 1, 2, 3, 5, 7, 10, 15 },
+        new double[] { 50, 200, 500, 1000, 2500, 10000, 25000 }
+    };
+    public static int[] goalSpriteStart = { 106, 113, 120, 136, 143, 150, 157, 164, 171, 178, 191, 198, 205 };
+
+    /// <summary>
+    /// Fills the goals panel as AchievementsMethod2 fills the animal rows, then waits for
+    /// achievementRefreshTime2. Row k shows its value against the next threshold, or "Complete",
+    /// the sprite of its highest tier reached, its bar, and stars starGoals[7k] to [7k+6] lit per
+    /// tier. Born, sold and zoo age are the totals of the last AchievementsMethod pass.
+    /// </summary>
+    public IEnumerator AchievementsMethod3()
+    {
+        while (true)
+        {
+            bool[][] goalReached =
+            {
+                new bool[] { achievementZooValueMil, achievementZooValueBil, achievementZooValueTri, achievementZooValueq, achievementZooValueQ, achievementZooValues, achievementZooValueS },
+                new bool[] { achievementTradeCount1, achievementTradeCount2, achievementTradeCount3, achievementTradeCount4, achievementTradeCount5, achievementTradeCount6, achievementTradeCount7 },
+                new bool[] { achievementSpeciesOwned1, achievementSpeciesOwned2, achievementSpeciesOwned3, achievementSpeciesOwned4, achievementSpeciesOwned5, achievementSpeciesOwned6, achievementSpeciesOwned7 },
+                new bool[] { achievementAnimalUpgradeCount1, achievementAnimalUpgradeCount2, achievementAnimalUpgradeCount3, achievementAnimalUpgradeCount4, achievementAnimalUpgradeCount5, achievementAnimalUpgradeCount6, achievementAnimalUpgradeCount7 },
+                new bool[] { achievementImprovementCount1, achievementImprovementCount2, achievementImprovementCount3, achievementImprovementCount4, achievementImprovementCount5, achievementImprovementCount6, achievementImprovementCount7 },
+                new bool[] { achievementBoostCount1, achievementBoostCount2, achievementBoostCount3, achievementBoostCount4, achievementBoostCount5, achievementBoostCount6, achievementBoostCount7 },
+                new bool[] { achievementTime1, achievementTime2, achievementTime3, achievementTime4, achievementTime5, achievementTime6, achievementTime7 },
+                new bool[] { achievementAnimalsBorn1, achievementAnimalsBorn2, achievementAnimalsBorn3, achievementAnimalsBorn4, achievementAnimalsBorn5, achievementAnimalsBorn6, achievementAnimalsBorn7 },
+                new bool[] { achievementAnimalsSold1, achievementAnimalsSold2, achievementAnimalsSold3, achievementAnimalsSold4, achievementAnimalsSold5, achievementAnimalsSold6, achievementAnimalsSold7 },
+                new bool[] { achievementZoosSold1, achievementZoosSold2, achievementZoosSold3, achievementZoosSold4, achievementZoosSold5, achievementZoosSold6, achievementZoosSold7 },
+                new bool[] { achievementVisitorIncome1, achievementVisitorIncome2, achievementVisitorIncome3, achievementVisitorIncome4, achievementVisitorIncome5, achievementVisitorIncome6, achievementVisitorIncome7 },
+                new bool[] { achievementPermImprovementCount1, achievementPermImprovementCount2, achievementPermImprovementCount3, achievementPermImprovementCount4, achievementPermImprovementCount5, achievementPermImprovementCount6, achievementPermImprovementCount7 },
+                new bool[] { achievementFossilsSpent1, achievementFossilsSpent2, achievementFossilsSpent3, achievementFossilsSpent4, achievementFossilsSpent5, achievementFossilsSpent6, achievementFossilsSpent7 }
+            };
+            double[] goalValue = { Stats.totalZooValue, Stats.tradeCount, Stats.speciesOwned, Stats.upgradesPurchased, Stats.improvementsPurchased, Stats.boostCount, zooAgeMinutes, totalAnimalsBorn, totalAnimalsSold, Stats.zoosSold, Visitors.incomePerSec, rareAnimals.rareAnimalsOwned, rareAnimals.totalFossilsSpent };
+
+            for (i = 0; i <= 12; i++)
+            {
+                // The tiers unlock in ascending order, so j ends at the number reached. As in
+                // AchievementsMethod2, stars are only lit here, never darkened.
+                for (j = 0; j < 7 && goalReached[i][j]; j++)
+                {
+                    starGoals[7 * i + j].sprite = starBright;
+                }
+
+                if (j == 7)
+                {
+                    goalText[i].text = "Complete";
+                    progressBarGoal[i].value = 1f;
+                }
+                else
+                {
+                    goalText[i].text = NumberConverter.Instance.GetNumberIntoString((float)goalValue[i], false, false) + " / " + NumberConverter.Instance.GetNumberIntoString((float)goalThreshold[i][j], false, false);
+                    progressBarGoal[i].value = (float)(goalValue[i] / goalThreshold[i][j]);
+                }
+
+                if (j > 0)
+                {
+                    goalImage[i].sprite = achievementSprite[goalSpriteStart[i] + j - 1];
+                }
+                else
+                {
+                    goalImage[i].sprite = unknownAchievementSprite;
+                }
+            }
+
+            yield return achievementRefreshTime2;
+        }
     }
 }

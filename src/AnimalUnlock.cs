@@ -270,6 +270,8 @@ public class AnimalUnlock : MonoBehaviour
             animalPanelCover[i].SetActive(false);
             // No bounds check is needed here, since i is 1 and panel 2 always exists.
             animalPanel[i + 1].SetActive(true);
+            animalObject[i].SetActive(true);
+            animal[i].StartMyMethod();
             // In this branch speciesOwned is incremented early, and nothing below reads it in
             // place of i.
             Stats.speciesOwned++;

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class OpenZoo : MonoBehaviour
+{
+    public static bool zooIsOpen;
+}
