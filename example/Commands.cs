@@ -60,7 +60,7 @@ public static class Commands
         throw new ArgumentException("no method " + methodName + " on " + objectName);
     }
 
-    /// <summary>Each active Text, Image sprite, Slider value and Button state whose object name starts with the prefix.</summary>
+    /// <summary>Each active Text that holds text, Image sprite, Slider value and Button state whose object name starts with the prefix.</summary>
     public static string Show(string prefix)
     {
         StringBuilder screen = new StringBuilder();
@@ -68,7 +68,7 @@ public static class Commands
         {
             foreach (Component component in shown.components)
             {
-                if (component is Text text)
+                if (component is Text text && text.text != "")
                 {
                     screen.AppendLine(shown.name + ": " + text.text);
                 }

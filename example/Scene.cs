@@ -61,7 +61,7 @@ public static class Scene
 
         // Components that the scripts look up on their objects.
         Find("TextColorChanger").AddComponent<Text>();
-        Find("Achievements.achievementImage").AddComponent<Image>();
+        Find("Achievements.achievementImage").AddComponent<Image>().gameObject.SetActive(true);
 
         SceneManager.LoadScene("Zoo");
     }
@@ -118,7 +118,10 @@ public static class Scene
     {
         if (type == typeof(GameObject))
         {
-            return new GameObject(name);
+            // Panels, popups and signs are saved hidden; the scripts show them.
+            GameObject hidden = new GameObject(name);
+            hidden.SetActive(false);
+            return hidden;
         }
         if (type.IsSubclassOf(typeof(Component)))
         {
