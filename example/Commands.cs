@@ -96,7 +96,7 @@ public static class Commands
         StringBuilder fields = new StringBuilder();
         foreach (Component component in target.components.Where(c => !(c is Transform)))
         {
-            foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Where(f => f.DeclaringType != typeof(Component) && f.DeclaringType != typeof(Behaviour)))
+            foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Where(f => f.DeclaringType != typeof(Component)))
             {
                 fields.AppendLine(component.GetType().Name + "." + field.Name + " = " + Format(field.GetValue(field.IsStatic ? null : component)));
             }

@@ -33,11 +33,6 @@ namespace UnityEngine
         {
             return new Vector3(v.x, v.y, 0);
         }
-
-        public override string ToString()
-        {
-            return "(" + x + ", " + y + ", " + z + ")";
-        }
     }
 
     public struct Color
@@ -164,9 +159,7 @@ namespace UnityEngine
 
     public enum RuntimePlatform
     {
-        Android,
-        IPhonePlayer,
-        LinuxPlayer
+        Android
     }
 
     /// <summary>The phone that the game is built for.</summary>
@@ -178,7 +171,6 @@ namespace UnityEngine
     public static class Screen
     {
         public static int width = 1080;
-        public static int height = 1920;
     }
 
     public static class JsonUtility
