@@ -196,11 +196,12 @@ namespace UnityEngine
             while (true)
             {
                 routines.RemoveAll(c => c.done);
-                if (routines.Count == 0 || routines.Min(c => c.wakeTime) > end)
+                double next = routines.Count == 0 ? double.MaxValue : routines.Min(c => c.wakeTime);
+                if (next > end)
                 {
                     break;
                 }
-                time = routines.Min(c => c.wakeTime);
+                time = next;
                 foreach (Coroutine coroutine in routines.ToArray())
                 {
                     if (!coroutine.done && coroutine.wakeTime <= time)
