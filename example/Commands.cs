@@ -60,12 +60,17 @@ public static class Commands
         throw new ArgumentException("no method " + methodName + " on " + objectName);
     }
 
-    /// <summary>Each active Text that holds text, Image sprite, Slider value and Button state whose object name starts with the prefix.</summary>
+    /// <summary>Each active Text that holds text, Image sprite, Slider value and Button state whose object name starts with the prefix,
+    /// and each active object that holds nothing but its Transform, as a panel or sign does.</summary>
     public static string Show(string prefix)
     {
         StringBuilder screen = new StringBuilder();
         foreach (GameObject shown in Engine.objects.Where(o => o.activeSelf && o.name.StartsWith(prefix)))
         {
+            if (shown.components.All(c => c is Transform))
+            {
+                screen.AppendLine(shown.name + ": shown");
+            }
             foreach (Component component in shown.components)
             {
                 if (component is Text text && text.text != "")

@@ -1,7 +1,7 @@
 // Stand-in for the Tapjoy SDK (Tapjoy, TapjoyUnity): the Tapjoy namespace, which src/ imports
 // and calls nothing in, and the SDK internals that TapjoyUnityInit and TapjoyCallbacksSample
-// call. No native binding exists here: Install counts installs, and UnityDependency keeps the
-// scene events it receives.
+// call. No native binding exists here: Install counts installs, and UnityDependency keeps and logs
+// the scene events it receives.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -71,16 +71,19 @@ namespace TapjoyUnity.Internal.UnityCompat
         public static void OnActiveSceneChanged(SceneCompat oldScene, SceneCompat newScene)
         {
             sceneEvents.Add("activeSceneChanged " + newScene.name);
+            Debug.Log("Tapjoy: " + sceneEvents[sceneEvents.Count - 1]);
         }
 
         public static void OnSceneLoaded(SceneCompat scene, int mode)
         {
             sceneEvents.Add("sceneLoaded " + scene.name);
+            Debug.Log("Tapjoy: " + sceneEvents[sceneEvents.Count - 1]);
         }
 
         public static void OnSceneUnloaded(SceneCompat scene)
         {
             sceneEvents.Add("sceneUnloaded " + scene.name);
+            Debug.Log("Tapjoy: " + sceneEvents[sceneEvents.Count - 1]);
         }
     }
 }
