@@ -68,22 +68,25 @@ namespace TapjoyUnity.Internal.UnityCompat
 
         public static List<string> sceneEvents = new List<string>();
 
+        static void Receive(string sceneEvent)
+        {
+            sceneEvents.Add(sceneEvent);
+            Debug.Log("Tapjoy: " + sceneEvent);
+        }
+
         public static void OnActiveSceneChanged(SceneCompat oldScene, SceneCompat newScene)
         {
-            sceneEvents.Add("activeSceneChanged " + newScene.name);
-            Debug.Log("Tapjoy: " + sceneEvents[sceneEvents.Count - 1]);
+            Receive("activeSceneChanged " + newScene.name);
         }
 
         public static void OnSceneLoaded(SceneCompat scene, int mode)
         {
-            sceneEvents.Add("sceneLoaded " + scene.name);
-            Debug.Log("Tapjoy: " + sceneEvents[sceneEvents.Count - 1]);
+            Receive("sceneLoaded " + scene.name);
         }
 
         public static void OnSceneUnloaded(SceneCompat scene)
         {
-            sceneEvents.Add("sceneUnloaded " + scene.name);
-            Debug.Log("Tapjoy: " + sceneEvents[sceneEvents.Count - 1]);
+            Receive("sceneUnloaded " + scene.name);
         }
     }
 }
