@@ -10,13 +10,14 @@ public class AchievementToolTips : MonoBehaviour
     }
 
     /// <summary>
-    /// Each call starts a new timer, so earlier timers can hide a tooltip that was opened again
-    /// within three seconds.
+    /// Each call stops the earlier timer and starts a new one, so the tooltip stays three seconds
+    /// after it was last opened.
     /// </summary>
     public void ToolTipActivate()
     {
         toolTip.SetActive(true);
 
+        StopCoroutine("ToolTipTimer");
         StartCoroutine("ToolTipTimer");
     }
 

@@ -356,9 +356,9 @@ public class AnimalUnlock : MonoBehaviour
     //This is for when they they load the second ever time
     public void AnimalPanelsSetup()
     {
-        // The loop runs to speciesOwned inclusive, which assumes animalPanel has at least
-        // speciesOwned+1 entries.
-        for (int i = 0; i < Stats.speciesOwned+1; i++)
+        // The loop runs to speciesOwned inclusive, the next species' panel, unless every species
+        // is owned.
+        for (int i = 0; i < Stats.speciesOwned+1 && i < animalPanel.Length; i++)
         {
             animalPanel[i].SetActive(true);
         }

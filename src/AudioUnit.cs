@@ -130,9 +130,7 @@ public class AudioUnit : MonoBehaviour
         StopCoroutine("playMusic3");
         musicSource.clip = audioClipMusic4;//340 sec long
         musicSource.Play();
-        // This waits 240 s although the clip note says 340 s long, so track 1 begins before this
-        // clip would end.
-        yield return new WaitForSeconds(240f);
+        yield return new WaitForSeconds(340f);
         yield return new WaitForSeconds(3);
         StartCoroutine("playMusic1");
     }

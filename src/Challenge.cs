@@ -404,7 +404,6 @@ public class Challenge : MonoBehaviour
 				// The remaining TimeSpan is turned into a DateTime only to format it as HH:mm:ss.
 				// Hours wrap past 24, which the 24-hour end time normally avoids.
 				this.progressTimeRemainingText.text = string.Concat(new DateTime(this.challengeTimeRemaining.Ticks).ToString("HH:mm:ss"));
-				yield return this.timer;
 			}
 			else
 			{

@@ -41,6 +41,7 @@ public class UpgradeManager2 : MonoBehaviour
     /// </summary>
     public IEnumerator UpdateUpgradePanelRefresh()
     {
+        i = AnimalUpgradeSelector.uP;
         CalculateAnimalUpgradePrices();
 
 		while (true)
@@ -249,6 +250,7 @@ public class UpgradeManager2 : MonoBehaviour
             Stats.upgradeMoneySpent += paidCost;
             Stats.upgradesPurchased += 1;
             achievements.UpgradeCountAchievementCheck();
+            uiUpdates.UpgradeButtonChangerSingleCheck();
         }
     }
 

@@ -151,6 +151,12 @@ public class SpeciesTests : ZooTest
         Assert.Equal(200, beetles.maxCount);
         Assert.Equal(800f, beetles.encBoostCost, 3);
         Assert.Equal("10 / 200", beetles.countDisplay.text);
+
+        // The panel opened for another species prices that species' levels.
+        Animal(1).brBoostLevel = 2;
+        Click("Animal1", "UpgradeMenuOpen");
+        Click("UpgradeManager2", "UpdateUpgradePanelStart");
+        Assert.Equal("$ 405", upgrades.brCostDisplay.text);
     }
 
     [Fact]

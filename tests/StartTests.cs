@@ -26,6 +26,12 @@ public class StartTests : ZooTest
         Assert.Equal("1", Get<Text>("Visitors.VisitorsDisplay").text);
         Assert.Equal("$1 /sec", Get<Text>("Visitors.VisitorsDisplay2").text);
         Assert.Contains("Animal0.countDisplay: " + Animal(0).count + " / 100", Show("Animal0"));
+
+        // A zoo that owns every species shows every panel uncovered.
+        Stats.speciesOwned = unlock.animalPanel.Length;
+        unlock.AnimalPanelsSetup();
+        Assert.True(unlock.animalPanel[39].activeSelf);
+        Assert.False(unlock.animalPanelCover[39].activeSelf);
     }
 
     [Fact]
@@ -56,14 +62,19 @@ public class StartTests : ZooTest
     {
         AudioUnit audio = Get<AudioUnit>("AudioUnit");
         AudioClip[] tracks = { audio.audioClipMusic1, audio.audioClipMusic2, audio.audioClipMusic3, audio.audioClipMusic4 };
-        double[] waits = { 149, 139, 187, 243 };
-        int first = Array.IndexOf(tracks, audio.musicSource.clip);
-        Assert.True(first >= 0 && audio.musicSource.isPlaying);
+        double[] waits = { 149, 139, 187, 343 };
+        int track = Array.IndexOf(tracks, audio.musicSource.clip);
+        Assert.True(track >= 0 && audio.musicSource.isPlaying);
 
-        Wait(waits[first] - 0.5);
-        Assert.Same(tracks[first], audio.musicSource.clip);
-        Wait(1);
-        Assert.Same(tracks[(first + 1) % 4], audio.musicSource.clip);
+        // Each track plays to its end, and three seconds more, before the next one starts.
+        Wait(0.5);
+        for (int k = 0; k < 4; k++, track = (track + 1) % 4)
+        {
+            Wait(waits[track] - 1);
+            Assert.Same(tracks[track], audio.musicSource.clip);
+            Wait(1);
+            Assert.Same(tracks[(track + 1) % 4], audio.musicSource.clip);
+        }
 
         Click("AudioUnit", "SoundMute");
         Assert.True(audio.audioSource.mute);
