@@ -66,7 +66,7 @@ public class StartTests : ZooTest
         int track = Array.IndexOf(tracks, audio.musicSource.clip);
         Assert.True(track >= 0 && audio.musicSource.isPlaying);
 
-        // Each track plays to its end, and three seconds more, before the next one starts.
+        // Each track plays to its end, and a pause of two or three seconds, before the next one starts.
         Wait(0.5);
         for (int k = 0; k < 4; k++, track = (track + 1) % 4)
         {
