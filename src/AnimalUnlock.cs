@@ -85,8 +85,8 @@ public class AnimalUnlock : MonoBehaviour
             animalObject[i].SetActive(true);
             // Stopping before starting means a routine that is already running is not left
             // doubled.
-            animal[i].StopMyMethod();
-            animal[i].StartMyMethod();
+            animal[i].StopBreeding();
+            animal[i].StartBreeding();
             // Rare animal 9 gives a head start: the new species begins with its current benefit,
             // rounded, instead of 0.
             if (rareAnimals.animalUnlockedBool[9])
@@ -271,7 +271,7 @@ public class AnimalUnlock : MonoBehaviour
             // No bounds check is needed here, since i is 1 and panel 2 always exists.
             animalPanel[i + 1].SetActive(true);
             animalObject[i].SetActive(true);
-            animal[i].StartMyMethod();
+            animal[i].StartBreeding();
             // In this branch speciesOwned is incremented early, and nothing below reads it in
             // place of i.
             Stats.speciesOwned++;

@@ -66,18 +66,18 @@ public class ItemManager : MonoBehaviour
 
     public WaitForSeconds breedingTime = new WaitForSeconds(1f);
 
-    public void StartMyMethod()
+    public void StartBreeding()
     {
-        // Started and stopped by name, so StopMyMethod can stop it.
-        StartCoroutine("MyMethod");
+        // Started and stopped by name, so StopBreeding can stop it.
+        StartCoroutine("Breeding");
     }
 
-    public void StopMyMethod()
+    public void StopBreeding()
     {
-        StopCoroutine("MyMethod");
+        StopCoroutine("Breeding");
     }
 
-    public IEnumerator MyMethod()
+    public IEnumerator Breeding()
     {
         while (true)
         {

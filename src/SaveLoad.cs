@@ -75,7 +75,7 @@ public class SaveLoad : MonoBehaviour
         for (int i = 0; i < animalUnlock.animal.Length; i++)
         {
             ItemManager animal = animalUnlock.animal[i];
-            animal.StopMyMethod();
+            animal.StopBreeding();
             animal.count = i == 0 ? 10 : 0;
             animal.birthsDue = animal.deathsDue = 0;
             animal.animalsBought = animal.animalsSold = animal.animalsBorn = animal.animalsDead = 0;
@@ -95,7 +95,7 @@ public class SaveLoad : MonoBehaviour
             animal.AnimalPriceUpdate();
         }
         animalUnlock.animalSummaryBlankAnimalPanel.SetActive(false);
-        animalUnlock.animal[0].StartMyMethod();
+        animalUnlock.animal[0].StartBreeding();
 
         animalUnlock.AnimalPanelsSetup();
         uiUpdates.AnimalBGButtonsFunction();

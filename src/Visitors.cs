@@ -93,7 +93,7 @@ public class Visitors : MonoBehaviour
 		VisitorsDisplay2.text = "$" + NumberConverter.Instance.GetNumberIntoString(incomePerSec, false, false) + " /sec";
     }
 
-    public void Automph()
+    public void VisitorIncomeTick()
     {
 		// Runs every 0.1 s, so a tenth of incomePerSec per tick adds up to about incomePerSec each
 		// second. The divisor must change if the interval does.
@@ -105,7 +105,7 @@ public class Visitors : MonoBehaviour
     {
         while (true)
         {
-			Automph();
+			VisitorIncomeTick();
 			yield return visitorIncomeRefresh;
         }
     }
