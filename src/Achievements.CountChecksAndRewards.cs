@@ -846,15 +846,15 @@ public partial class Achievements : MonoBehaviour
 
             achievementCountDisplay.text = "Total Achievements: " + achievementCount.ToString("f0");
             achievementNextRewardDisplay.text = "Next Reward at " + achievementNextTier + " Achievements";
-            // The integer division floors before the cast, so 37 achievements give 3 earned
+            // The integer division floors, so 37 achievements give 3 earned
             // rewards. RoundToInt then does nothing. If rewardsClaimed is 1, then 2 rewards
             // remain.
-            rewardAvailableCount = Mathf.RoundToInt((float)(achievementCount / 10)) - rewardsClaimed;
+            rewardAvailableCount = Mathf.RoundToInt(achievementCount / 10) - rewardsClaimed;
 
             // The bar shows progress within the current block of ten. For count 37 and tier 40,
             // the value is 1 - 3/10 = 0.7. An exact multiple such as 40 gives tier 50 and a value
             // of 0.
-            progressBarTotalAchievements.value = 1 - ((float)achievementNextTier - (float)achievementCount)/10;
+            progressBarTotalAchievements.value = 1 - ((float)achievementNextTier - achievementCount)/10;
 
             if (rewardAvailableCount > 0)
             {
@@ -945,7 +945,7 @@ public partial class Achievements : MonoBehaviour
         // the next UI poll.
         rewardsClaimed++;
 
-        rewardAvailableCount = Mathf.RoundToInt((float)(achievementCount / 10)) - rewardsClaimed;
+        rewardAvailableCount = Mathf.RoundToInt(achievementCount / 10) - rewardsClaimed;
         achievementRewardButtonDisplay.text = "Rewards: " + rewardAvailableCount;
 
         if (rewardAvailableCount > 0)

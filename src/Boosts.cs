@@ -41,7 +41,7 @@ public class Boosts : MonoBehaviour
     public void MatingSpeedCalc()
     {
         // Each badge adds a tenth to its species' breeding.
-        for (int i = 0; i < 40; i++)
+        for (int i = 0; i < challenge.animalBadges.Length; i++)
         {
             challenge.animalBadgeBenefit[i] = challenge.animalBadges[i] * 0.1f;
         }

@@ -403,7 +403,7 @@ public class Challenge : MonoBehaviour
 			{
 				// The remaining TimeSpan is turned into a DateTime only to format it as HH:mm:ss.
 				// Hours wrap past 24, which the 24-hour end time normally avoids.
-				this.progressTimeRemainingText.text = string.Concat(new DateTime(this.challengeTimeRemaining.Ticks).ToString("HH:mm:ss"));
+				this.progressTimeRemainingText.text = new DateTime(this.challengeTimeRemaining.Ticks).ToString("HH:mm:ss");
 			}
 			else
 			{
@@ -429,7 +429,7 @@ public class Challenge : MonoBehaviour
 		{
 			// currentBenefit[19] acts as a multiplier, and the bonus is the amount above the base
 			// price. With a price of 100 and a benefit of 1.5, the bonus is 50.
-			this.stats.tRexBonusAmount = Mathf.RoundToInt((float)Stats.zooSellPrice * this.rareAnimals.currentBenefit[19] - (float)Stats.zooSellPrice);
+			this.stats.tRexBonusAmount = Mathf.RoundToInt(Stats.zooSellPrice * this.rareAnimals.currentBenefit[19] - Stats.zooSellPrice);
 		}
 		else
 		{
@@ -489,13 +489,12 @@ public class Challenge : MonoBehaviour
 				this.badgeSquareImage[this.badgePickInt[i]].color = this.badgeSquareHighlightColor;
 				this.audioUnit.playClip7();
 				// Counts down to zero. With 3 badges, the text shows 2/3, then 1/3, then 0/3.
-				int badgeRewardCountTemp2 = this.badgeRewardCount - i - 1;
 				this.badgePanelRewardText.text = string.Concat(new object[]
 				{
 					"You earned ",
 					this.badgeRewardCount,
 					" badges\n",
-					badgeRewardCountTemp2,
+					this.badgeRewardCount - i - 1,
 					"/",
 					badgeRewardCountTemp
 				});
